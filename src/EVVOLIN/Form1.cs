@@ -8,6 +8,20 @@ namespace EVVOLIN
 {
     public partial class Form1
     {
+        private string conString = PAR_T.Properties.Settings.Default.db2ConnectionString;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            listBox6.Items.Clear();
+            listBox8.Items.Clear();
+            kartrapor2_oku();
+        }
+
         /// <summary>
         /// Reads the cards matching the chosen card, group and department. It adds one fixed-width
         /// line per card to listBox6 for display and one semicolon-separated line to listBox8 for
